@@ -2,7 +2,7 @@
 # Builds the program and its tests, starts the local database, and runs every test under Mono and Xvfb.
 set -euo pipefail
 cd "$(dirname "$0")/.."
-bash scripts/db.sh
+bash scripts/db.sh h7623dk_test
 dotnet build tests/H7623DK.Tests/H7623DK.Tests.csproj -v q -nologo
 bin=tests/H7623DK.Tests/bin/Debug
 # xunit.console runs from the tests' folder, so the program finds its INI folder beside it (Application.StartupPath).

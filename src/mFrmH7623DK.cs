@@ -2345,7 +2345,7 @@ namespace H7623DK {
                 strCsvCol = strCsvCol + LocalData[intIndex].mstrHeaderNm4 + ",,";
                 strCsvCol = strCsvCol + LocalData[intIndex].mstrHeaderNm4 + ",,";
                 strCsvCol = strCsvCol + LocalData[intIndex].mstrHeaderNm5 + ",,";
-                strCsvCol = strCsvCol + LocalData[intIndex].mstrHeaderNm5 + ",";
+                strCsvCol = strCsvCol + LocalData[intIndex].mstrHeaderNm6 + ",";
 
                 if (ModH7623DK_Main.gobjCommDB.pfcCSV_Write_Item(ModH7623DK_Main.gstrPGMID, true, strCsvCol)) {
                     fncCSV_Write_Title = true;
@@ -2801,6 +2801,7 @@ namespace H7623DK {
             ModH7623DK_Main.gblnAllTenpo = frmPrint.chk1_3.Checked;
 
             ModH7623DK_Main.gdtbMain.Clear();
+            mdecRec_Cnt = 0;
 
             // The year-month box is read as yyyy/MM, so the slashes are removed and the day 01 is
             // appended. Example: "2024/05" becomes 202405, and 202405 * 100 + 1 = 20240501.

@@ -74,11 +74,11 @@ public static class Harness {
     /// thread, then presses F1. The settings file is written anew for each start (see WriteSettings).
     /// </summary>
     public static void Start(Action<mFrmH7623DK> whileShown, Action<cls共通.mCls初期設定> settings = null) {
-        typeof(ModH7623DK_Main).TypeInitializer.Invoke(null, null);
         WriteSettings(settings);
         Dialogs.Clear();
         Exception err = null;
         var thread = new Thread(() => {
+            typeof(ModH7623DK_Main).TypeInitializer.Invoke(null, null);
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             var seen = new HashSet<Form>();
             timer.Tick += (s, e) => {
