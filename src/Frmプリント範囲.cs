@@ -277,14 +277,17 @@ namespace Frmプリント範囲 {
             base.OnShown(e);
         }
 
-        // Mono は使用不可 (Enabled = False) のフォームの Close() を無視する: 終了時に呼出し元の画面を使用可に戻す
-        protected override void OnFormClosed(FormClosedEventArgs e) {
-            foreach (Form frm in Application.OpenForms) { System.Console.WriteLine("DBG " + frm.Name + " " + frm.Enabled);
-                if (frm != this && !frm.Enabled) {
-                    frm.Enabled = true;
+        // Mono は使用不可 (Enabled = False) のフォームの Close() を無視する。画面が閉じてハンドルが破棄された
+        // とき (ShowDialog から戻る直前) に、呼出し元の使用不可の画面を使用可に戻し、その Close() を効かせる。
+        protected override void OnHandleDestroyed(EventArgs e) {
+            if (!RecreatingHandle) {
+                foreach (Form frm in Application.OpenForms) {
+                    if (frm != this && !frm.Enabled) {
+                        frm.Enabled = true;
+                    }
                 }
             }
-            base.OnFormClosed(e);
+            base.OnHandleDestroyed(e);
         }
 
         private DataTable FncMaster(string strSQL) {

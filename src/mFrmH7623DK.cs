@@ -375,7 +375,8 @@ namespace H7623DK {
 
             frmPrint.ShowDialog();
 
-            this.Close();
+            // Mono ignores Close() on a disabled form and loses the quit of a form closed before its message loop runs: close once the loop runs
+            BeginInvoke(new Action(() => { Enabled = true; Close(); }));
             frmPrint = null;
         }
         #endregion

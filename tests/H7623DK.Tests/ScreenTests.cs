@@ -17,6 +17,13 @@ public class ScreenTests {
 
     private static Frmプリント範囲.mFrmプリント範囲 Print => ModH7623DK_Main.gFrmプリント範囲;
 
+    // Starts the program and checks that the screen really was shown.
+    private static void Run(Action<Frmプリント範囲.mFrmプリント範囲> whileShown) {
+        bool blnShown = false;
+        Harness.Start(frm => { whileShown(Print); blnShown = true; });
+        Assert.True(blnShown);
+    }
+
     private static void Key(Keys key) {
         typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Print, new object[] { new KeyEventArgs(key) });
     }
@@ -32,8 +39,7 @@ public class ScreenTests {
 
     [Fact]
     public void Layout_from_the_definitions_and_initial_change_events() {
-        Harness.Start(frm => {
-            var p = Print;
+        Run(p => {
             Assert.Equal(new[] { 220, 214 }, new[] { p.lbl部門.Left, p.lbl部門.Top });
             Assert.Equal("部門１:", p.lbl部門.Text);
             Assert.Equal(210, p.txt部門From.Top);
@@ -70,8 +76,7 @@ public class ScreenTests {
 
     [Fact]
     public void Input_checks_set_and_clear_mblnERR_On_and_F5_is_refused_with_message_17() {
-        Harness.Start(frm => {
-            var p = Print;
+        Run(p => {
             Assert.False(p.mblnERR_On);
             foreach (var c in new[] {
                 new { Box = p.txt委託From, Bad = "200", Good = "180" },      // over NnsMaxValue (180, set by the program)
@@ -115,8 +120,7 @@ public class ScreenTests {
     [Fact]
     public void Function_keys_and_panel_buttons_raise_Out_only_where_enabled() {
         var keys = new List<int>();
-        Harness.Start(frm => {
-            var p = Print;
+        Run(p => {
             p.Frmプリント範囲_Out += k => keys.Add(k);
             p.txt委託From.Text = "200";   // so that F5 stops at the input check
             Key(Keys.F2);                  // Fkey[2] off
@@ -137,8 +141,7 @@ public class ScreenTests {
 
     [Fact]
     public void Selection_dialogs_list_the_masters_and_keep_ticks_after_OK_not_after_キャンセル() {
-        Harness.Start(frm => {
-            var p = Print;
+        Run(p => {
             var t = p.gFrm店舗選択;
             Assert.Equal(new[] { "1True", "2True", "3True" }, t.mudtTENPO_SET.Take(t.mintTenpo_Max).Select(x => x.intCd + "" + x.blnTSEL));
             Assert.Equal(0, p.gFrmメーカー選択.mintmaker_Max);   // loaded the first time its item gets the focus
