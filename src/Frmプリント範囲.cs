@@ -212,6 +212,11 @@ namespace Frmプリント範囲 {
 
         private void subCbo(ComboBox cbo, NnsTextBox.NnsTextBox txt) {
             cbo.DropDownStyle = ComboBoxStyle.DropDownList;
+            // 一覧に日本語の名称を描ける書体 (Mono の既定書体では一覧の日本語が描かれない)
+            FontFamily ffm = Array.Find(FontFamily.Families, f => f.Name == "MS UI Gothic" || f.Name.EndsWith("CJK JP"));
+            if (ffm != null) {
+                cbo.Font = new Font(ffm, 9F);
+            }
             cbo.Visible = false;
             cbo.Width = 150;
             cbo.SelectionChangeCommitted += (s, e) => {
@@ -275,19 +280,6 @@ namespace Frmプリント範囲 {
             subErrChk();
             SelectNextControl(null, true, true, true, true);
             base.OnShown(e);
-        }
-
-        // Mono は使用不可 (Enabled = False) のフォームの Close() を無視する。画面が閉じてハンドルが破棄された
-        // とき (ShowDialog から戻る直前) に、呼出し元の使用不可の画面を使用可に戻し、その Close() を効かせる。
-        protected override void OnHandleDestroyed(EventArgs e) {
-            if (!RecreatingHandle) {
-                foreach (Form frm in Application.OpenForms) {
-                    if (frm != this && !frm.Enabled) {
-                        frm.Enabled = true;
-                    }
-                }
-            }
-            base.OnHandleDestroyed(e);
         }
 
         private DataTable FncMaster(string strSQL) {

@@ -82,6 +82,7 @@ public static class Harness {
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             var seen = new HashSet<Form>();
             timer.Tick += (s, e) => {
+                seen.RemoveWhere(f => !f.Visible);
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) {
                     if (!f.Modal || f is mFrmH7623DK || f == ModH7623DK_Main.gFrmプリント範囲 || !seen.Add(f)) continue;
                     if (OnModal != null && OnModal(f)) continue;
