@@ -100,7 +100,7 @@ namespace Frm集計明細 {
                 mbln中止 = true;
             }
             mcmd.Dispose();
-            gblnCancel = mbln中止;
+            gblnCancel = false;
             if (!gblnCancel && gintDataTableNo == 1) {
                 gudtOutTable_1 = dtb;
             }

@@ -221,6 +221,9 @@ namespace H7623DK {
             mstrCommand = Interaction.Command();
 
             subXml_画面定義_Read();
+            if (IsDisposed) {
+                return; //画面定義が読めず閉じた
+            }
 
 #region ﾊﾟﾗﾒｰﾀ
             ModH7623DK_Main.gobjSystm.subシステム_Clear_All();
@@ -241,6 +244,9 @@ namespace H7623DK {
         /// closes after it returns.
         /// </summary>
         private void FrmH7623DK_Shown(object sender, EventArgs e) {
+            if (IsDisposed) {
+                return; //Mono は Load 中に閉じたフォームにも Shown を送る
+            }
 
             //'ポップアップ画面
             Frmプリント範囲.mFrmプリント範囲 frmPrint = ModH7623DK_Main.gFrmプリント範囲;
@@ -468,6 +474,7 @@ namespace H7623DK {
                         Interaction.MsgBox(ModH7623DK_Main.gobjCommDB.mstrMsg_1, MsgBoxStyle.OkOnly);
                     }
                     objStmReader.Close();
+                    Enabled = true; // Mono ignores Close() on a disabled form
                     this.Close();
                 }
             }

@@ -62,7 +62,7 @@ public class StartTests {
     }
 
     /// <summary>Starts the built program in its own folder, answers its one message box, and expects it to end.</summary>
-    private static void AssertStartEndsAfterMessage(Action<string> prepare) {
+    private static void AssertStartEndsAfterMessage(Action<string> prepare, bool definitionsRead = false) {
         var dir = Path.Combine(Path.GetTempPath(), "h7623dk-start-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
         foreach (var f in Directory.GetFiles(Path.GetDirectoryName(typeof(mFrmH7623DK).Assembly.Location), "*.*"))
@@ -81,8 +81,11 @@ public class StartTests {
             Thread.Sleep(500);
             Run("xdotool", "key Return");
             Assert.True(p.WaitForExit(20000), "the program did not end after its message");
+            Assert.Equal(0, p.ExitCode);
         }
-        Assert.False(File.Exists(Path.Combine(dir, "INI", "H7623DK_現物仕入予定.xml")));
+        // Before the definitions are read no definitions file is written; after a failed read the settings are saved.
+        Assert.Equal(definitionsRead, File.Exists(Path.Combine(dir, "INI", "H7623DK_現物仕入予定.xml")));
+        Assert.Equal(definitionsRead, File.Exists(Path.Combine(dir, "INI", "H7623DK.xml")) && File.ReadAllText(Path.Combine(dir, "INI", "H7623DK.xml")).Contains("shift_jis"));
         Directory.Delete(dir, true);
     }
 
@@ -103,5 +106,15 @@ public class StartTests {
             Directory.CreateDirectory(Path.Combine(dir, "INI"));
             File.Copy(Harness.IniFile, Path.Combine(dir, "INI", "H7623DK.xml"));
         });
+    }
+
+    [Fact]
+    public void Start_WithUnreadableDefinitions_ShowsMessage90AndEnds() {
+        AssertStartEndsAfterMessage(dir => {
+            Harness.WriteSettings();
+            Directory.CreateDirectory(Path.Combine(dir, "INI"));
+            File.Copy(Harness.IniFile, Path.Combine(dir, "INI", "H7623DK.xml"));
+            File.WriteAllText(Path.Combine(dir, "INI", "H7623DK_現物仕入予定.xml"), "not xml");
+        }, definitionsRead: true);
     }
 }
