@@ -100,7 +100,7 @@ namespace Frm集計明細 {
                 mbln中止 = true;
             }
             mcmd.Dispose();
-            gblnCancel = false;
+            gblnCancel = mbln中止;
             if (!gblnCancel && gintDataTableNo == 1) {
                 gudtOutTable_1 = dtb;
             }
@@ -110,7 +110,7 @@ namespace Frm集計明細 {
         private void tmr終了_Tick(object sender, EventArgs e) {
             if (mtask.IsCompleted) {
                 tmr終了.Stop();
-                Close();
+                DialogResult = DialogResult.OK; // Mono は他のモーダル画面がアクティブだと Close() を無視する
             }
         }
 

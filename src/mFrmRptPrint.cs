@@ -18,7 +18,7 @@ namespace H7623DK
 			StartPosition = FormStartPosition.Manual;
 			Bounds = Screen.PrimaryScreen.WorkingArea;
 			KeyPreview = true;
-			KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) Close(); };
+			KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) DialogResult = DialogResult.Cancel; };
 			Load += mFrmRptPrint_Load;
 		}
 
@@ -43,7 +43,7 @@ namespace H7623DK
 					new GrapeCity.ActiveReports.Export.Pdf.Section.PdfExport().Export(rpt.Document, ModH7623DK_Main.gobjCommDB.mstrCSV_Write_File_Name);
 					break;
 			}
-			Close();
+			DialogResult = DialogResult.OK; // Mono ignores Close() while another modal form is active
 		}
 	}
 }

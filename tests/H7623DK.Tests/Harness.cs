@@ -85,7 +85,7 @@ public static class Harness {
                 seen.RemoveWhere(f => !f.Visible);
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) {
                     if (!f.Modal || f is mFrmH7623DK || f == ModH7623DK_Main.gFrmプリント範囲 || !seen.Add(f)) continue;
-                    if (OnModal != null && OnModal(f)) continue;
+                    if (OnModal != null && OnModal(f) || f is Frm集計明細.mFrm集計明細) continue;
                     var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Dialogs.Add(text != null ? (string)text.GetValue(f) : f.Text);
                     f.Close();

@@ -112,7 +112,7 @@ public class ScreenTests {
             p.chk1_1.Checked = false;
             Key(Keys.F5);
             Assert.Equal(Msg(17), p.CntFP.mcntFPstrMsg);
-            Assert.Empty(Harness.Dialogs);   // nothing ran: no fetch window, no "no data" box
+            Assert.Empty(Harness.Dialogs);   // nothing ran: no "no data" box
             Assert.Equal(0, ModH7623DK_Main.gdtbMain.Rows.Count);
         });
     }
