@@ -1664,6 +1664,7 @@ namespace H7623DK {
                         if (mdecRec_Cnt > 0) {
                             ModH7623DK_Main.gintPrintType = 1;
                             frm.ShowDialog();
+                            frm.Dispose();
                             frm = null;
                         }
                     }
@@ -1676,6 +1677,7 @@ namespace H7623DK {
                         if (mdecRec_Cnt > 0) {
                             ModH7623DK_Main.gintPrintType = 2;
                             frm.ShowDialog();
+                            frm.Dispose();
                             frm = null;
                         }
                     }
@@ -1694,6 +1696,7 @@ namespace H7623DK {
                             if (intRtn == 0) {
                                 ModH7623DK_Main.gintPrintType = 3;
                                 frm.ShowDialog();
+                                frm.Dispose();
                                 frm = null;
                             }
                         }
@@ -3146,7 +3149,7 @@ namespace H7623DK {
                     sub季節_範囲_To_集計();
                 }
                 else {
-                    if (Conversions.ToLong(ModH7623DK_Main.gFrmプリント範囲.txt季節From.Text) == 0L & Conversions.ToLong(ModH7623DK_Main.gFrmプリント範囲.txt季節To.Text) >= 999L) {
+                    if (Conversions.ToLong(ModH7623DK_Main.gFrmプリント範囲.txt季節From.Text) == 0L & Conversions.ToLong(ModH7623DK_Main.gFrmプリント範囲.txt季節To.Text) >= 9999L) {
                     }
                     else {
                         frm集計明細.gPara基本[29].blnWhereFlag = true;
