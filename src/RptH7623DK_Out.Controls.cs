@@ -159,6 +159,114 @@ namespace H7623DK
         private GrapeCity.ActiveReports.SectionReportModel.Line Line17 { get { return _Line17; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Line17 = value; } }
         private GrapeCity.ActiveReports.SectionReportModel.Line Line21 { get { return _Line21; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Line21 = value; } }
 
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line22
+		{
+			get { return _Line22; }
+			set { _Line22 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line26
+		{
+			get { return _Line26; }
+			set { _Line26 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line27
+		{
+			get { return _Line27; }
+			set { _Line27 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line29
+		{
+			get { return _Line29; }
+			set { _Line29 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line30
+		{
+			get { return _Line30; }
+			set { _Line30 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line53
+		{
+			get { return _Line53; }
+			set { _Line53 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line54
+		{
+			get { return _Line54; }
+			set { _Line54 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line55
+		{
+			get { return _Line55; }
+			set { _Line55 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line56
+		{
+			get { return _Line56; }
+			set { _Line56 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line57
+		{
+			get { return _Line57; }
+			set { _Line57 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line58
+		{
+			get { return _Line58; }
+			set { _Line58 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line59
+		{
+			get { return _Line59; }
+			set { _Line59 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line60
+		{
+			get { return _Line60; }
+			set { _Line60 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line61
+		{
+			get { return _Line61; }
+			set { _Line61 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line62
+		{
+			get { return _Line62; }
+			set { _Line62 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line63
+		{
+			get { return _Line63; }
+			set { _Line63 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line64
+		{
+			get { return _Line64; }
+			set { _Line64 = value; }
+		}
+
+		private GrapeCity.ActiveReports.SectionReportModel.Line Line65
+		{
+			get { return _Line65; }
+			set { _Line65 = value; }
+		}
+
 		#endregion
 	}
 }
