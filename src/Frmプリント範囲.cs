@@ -35,7 +35,7 @@ namespace Frmプリント範囲 {
         }
 
         public struct Command項目 {
-            public string mstrConnand;
+            public string mstrCommand;
         }
 
         public event Frmプリント範囲_ShownGoEventHandler Frmプリント範囲_ShownGo;

@@ -344,7 +344,7 @@ namespace H7623DK
 			//'***************************
 			//'帳票タイトル表示用テーブル
 			//'***************************
-			subdtbTilet_New_Set(ref dtw);
+			subdtbTitle_New_Set(ref dtw);
 
 			// Starting from -1, the store procedure advances intItemPos with each condition it
 			// stores, and its final value is passed on to the display step.
@@ -449,7 +449,7 @@ namespace H7623DK
 		/// Builds the condition table columns with defaults, so rows added without a value get an
 		/// empty string or 0 instead of DBNull.
 		/// </summary>
-		private void subdtbTilet_New_Set(ref DataTable dtbtitle)
+		private void subdtbTitle_New_Set(ref DataTable dtbtitle)
 		{
 			//'***************************
 			//'検索条件テーブル生成

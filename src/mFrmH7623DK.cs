@@ -192,7 +192,7 @@ namespace H7623DK {
             ModH7623DK_Main.gintIni端末 = Conversions.ToInteger(ModH7623DK_Main.gobjCommDB.Xml初期設定.Xml端末);
             ModH7623DK_Main.gstrIni端末名称 = ModH7623DK_Main.gobjCommDB.Xml初期設定.Xml端末名称;
             ModH7623DK_Main.glngIni担当者 = Conversions.ToLong(ModH7623DK_Main.gobjCommDB.Xml初期設定.Xml担当者);
-            ModH7623DK_Main.gintInt複数起動 = Conversions.ToInteger(ModH7623DK_Main.gobjCommDB.Xml初期設定.Xml複数起動);
+            ModH7623DK_Main.gintIni複数起動 = Conversions.ToInteger(ModH7623DK_Main.gobjCommDB.Xml初期設定.Xml複数起動);
             ModH7623DK_Main.gstrIniオラクル = ModH7623DK_Main.gobjCommDB.Xml初期設定.Xmlオラクル;
             ModH7623DK_Main.gstrIniCSV_READ_PATH = ModH7623DK_Main.gobjCommDB.Xml初期設定.XmlCSV_READ_PATH;
             ModH7623DK_Main.gstrIniCSV_READ_PATHLast = ModH7623DK_Main.gobjCommDB.Xml初期設定.XmlCSV_READ_PATHLast;
@@ -404,17 +404,17 @@ namespace H7623DK {
             int intRIndex = 2;
             if (LocalgudtラジオボックスItem_Data[intRIndex].mintFlag == 1) {
 
-                if (string.Equals(ModH7623DK_Main.gudtCommandData[1].mstrConnand, null)) {
+                if (string.Equals(ModH7623DK_Main.gudtCommandData[1].mstrCommand, null)) {
                     LocalgudtラジオボックスItem_Data[intRIndex].mblnchkNm6_Chk = true;
                 }
-                else if (!Versioned.IsNumeric(ModH7623DK_Main.gudtCommandData[1].mstrConnand)) {
+                else if (!Versioned.IsNumeric(ModH7623DK_Main.gudtCommandData[1].mstrCommand)) {
                     LocalgudtラジオボックスItem_Data[intRIndex].mblnchkNm6_Chk = true;
                 }
-                else if (Conversions.ToInteger(ModH7623DK_Main.gudtCommandData[1].mstrConnand) == 0) {
+                else if (Conversions.ToInteger(ModH7623DK_Main.gudtCommandData[1].mstrCommand) == 0) {
                     LocalgudtラジオボックスItem_Data[intRIndex].mblnchkNm6_Chk = true;
                 }
                 else {
-                    switch (Conversions.ToInteger(ModH7623DK_Main.gudtCommandData[1].mstrConnand)) {
+                    switch (Conversions.ToInteger(ModH7623DK_Main.gudtCommandData[1].mstrCommand)) {
                         case 1:
                             LocalgudtラジオボックスItem_Data[intRIndex].mblnchkNm1_Chk = true;
                             break;
@@ -861,19 +861,19 @@ namespace H7623DK {
             for (int intC = 0; intC <= strData.GetUpperBound(0); intC++) {
                 switch (intC) {
                     case 0:
-                        ModH7623DK_Main.gudtCommandData[1].mstrConnand = strData[0];
+                        ModH7623DK_Main.gudtCommandData[1].mstrCommand = strData[0];
                         break;
                     case 1:
-                        ModH7623DK_Main.gudtCommandData[2].mstrConnand = strData[1];
+                        ModH7623DK_Main.gudtCommandData[2].mstrCommand = strData[1];
                         break;
                     case 2:
-                        ModH7623DK_Main.gudtCommandData[3].mstrConnand = strData[2];
+                        ModH7623DK_Main.gudtCommandData[3].mstrCommand = strData[2];
                         break;
                     case 3:
-                        ModH7623DK_Main.gudtCommandData[4].mstrConnand = strData[3];
+                        ModH7623DK_Main.gudtCommandData[4].mstrCommand = strData[3];
                         break;
                     case 4:
-                        ModH7623DK_Main.gudtCommandData[5].mstrConnand = strData[4];
+                        ModH7623DK_Main.gudtCommandData[5].mstrCommand = strData[4];
                         break;
                 }
             }
