@@ -267,16 +267,12 @@ namespace H7623DK {
 
             frmPrint.mstr画面定義_File = mstr画面定義_File;
 
-            frmPrint.gudtCommandData = new Frmプリント範囲.mFrmプリント範囲.Command項目[ModH7623DK_Main.gudtCommandData.Length + 1];
             frmPrint.gudtCommandData = ModH7623DK_Main.gudtCommandData;
 
-            frmPrint.gudtチェックボックス項目Data = new Frmプリント範囲.mFrmプリント範囲.チェックボックス項目[ModH7623DK_Main.gudtチェックボックス項目Data.Length + 1];
             frmPrint.gudtチェックボックス項目Data = ModH7623DK_Main.gudtチェックボックス項目Data;
 
-            frmPrint.gudtラジオボックス項目Data = new Frmプリント範囲.mFrmプリント範囲.チェックボックス項目[ModH7623DK_Main.gudtラジオボックス項目Data.Length + 1];
             frmPrint.gudtラジオボックス項目Data = ModH7623DK_Main.gudtラジオボックス項目Data;
 
-            frmPrint.gudt項目Data = new Frmプリント範囲.mFrmプリント範囲.項目[ModH7623DK_Main.gudt項目Data.Length + 1];
             frmPrint.gudt項目Data = ModH7623DK_Main.gudt項目Data;
 
             ModH7623DK_Main.gHeaderTitle = Strings.RTrim(ModH7623DK_Main.gudt項目Data[0].mstrMemo1);
@@ -652,9 +648,8 @@ namespace H7623DK {
         }
 
 
-        private void subチェックボックス定義変換処理(string[] strData, int intI) {
+        private void subチェックボックス定義変換処理(string[] strData, int intIndex) {
             Frmプリント範囲.mFrmプリント範囲.チェックボックス項目[] Localチェックボックス項目 = ModH7623DK_Main.gudtチェックボックス項目Data;
-            int intIndex = intI;
 
             Localチェックボックス項目[intIndex].mintFlag = Conversions.ToInteger(strData[1]);
             Localチェックボックス項目[intIndex].mstrGbxNm = strData[2];
@@ -731,9 +726,8 @@ namespace H7623DK {
             }
         }
 
-        private void subラジオボックス定義変換処理(string[] strData, int intI) {
+        private void subラジオボックス定義変換処理(string[] strData, int intIndex) {
             Frmプリント範囲.mFrmプリント範囲.チェックボックス項目[] Localチェックボックス項目 = ModH7623DK_Main.gudtラジオボックス項目Data;
-            int intIndex = intI;
             Localチェックボックス項目[intIndex].mintFlag = Conversions.ToInteger(strData[1]);
             Localチェックボックス項目[intIndex].mstrGbxNm = strData[2];
             Localチェックボックス項目[intIndex].mintLocationX = Conversions.ToInteger(strData[3]);
@@ -814,10 +808,9 @@ namespace H7623DK {
         /// 25 and 26 keep text bounds. Every other slot parses its bounds as long, which throws if
         /// a bound is not numeric. The To-text flag is honoured only when the flag field is 1.
         /// </summary>
-        private void sub各項目定義変換処理(string[] strData, int intI) {
+        private void sub各項目定義変換処理(string[] strData, int intIndex) {
 
             Frmプリント範囲.mFrmプリント範囲.項目[] Local項目 = ModH7623DK_Main.gudt項目Data;
-            int intIndex = intI;
 
             Local項目[intIndex].mstrName = Strings.Trim(strData[1]);
             Local項目[intIndex].mintFlag = Conversions.ToInteger(strData[2]);
@@ -838,7 +831,7 @@ namespace H7623DK {
                 Local項目[intIndex].mintToTxtFlag = 0;
             }
 
-            switch (intI) {
+            switch (intIndex) {
                 case 16:
                 case 25:
                 case 26:
@@ -879,9 +872,8 @@ namespace H7623DK {
             }
         }
 
-        private void sub帳票ヘッダー項目定義変換処理(string[] strData, int intI) {
+        private void sub帳票ヘッダー項目定義変換処理(string[] strData, int intIndex) {
             ModH7623DK_Main.帳票ヘッダー項目[] Local帳票ヘッダー項目Data = ModH7623DK_Main.gudt帳票ヘッダー項目Data;
-            int intIndex = intI;
 
             Local帳票ヘッダー項目Data[intIndex].mstrHeaderNm1 = strData[1];
             Local帳票ヘッダー項目Data[intIndex].mstrHeaderNm2 = strData[2];
@@ -1125,9 +1117,8 @@ namespace H7623DK {
 
             intTENPO = 0;
             DataRow objRow, objRowDEST;
-            int loopTo = ModH7623DK_Main.gdtbMain.Rows.Count - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= ModH7623DK_Main.gdtbMain.Rows.Count - 1; intMAX++) {
                 objRow = ModH7623DK_Main.gdtbMain.Rows[intMAX];
 
                 intCD = Conversions.ToInteger(objRow["TENPO"]);
@@ -1142,9 +1133,8 @@ namespace H7623DK {
             // gdtbMainS is a clone of gdtbMain, so it has the same three-part key. Find therefore
             // locates the store's existing overflow row.
             ModH7623DK_Main.gdtbMainS.Clear();
-            int loopTo1 = ModH7623DK_Main.gdtbMain.Rows.Count - 1;
 
-            for (intMAX = 0; intMAX <= loopTo1; intMAX++) {
+            for (intMAX = 0; intMAX <= ModH7623DK_Main.gdtbMain.Rows.Count - 1; intMAX++) {
                 objRow = ModH7623DK_Main.gdtbMain.Rows[intMAX];
 
                 if (Conversions.ToInteger(objRow["LANK"]) <= intRBN) {
@@ -1221,8 +1211,7 @@ namespace H7623DK {
             int intMAX;
 
             DataRow objRow;
-            int loopTo = ModH7623DK_Main.gdtbMain.Rows.Count - 1;
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= ModH7623DK_Main.gdtbMain.Rows.Count - 1; intMAX++) {
                 objRow = ModH7623DK_Main.gdtbMain.Rows[intMAX];
 
                 objRow["KOSU_TA"] = Conversions.ToDecimal(objRow["KOSU_ZA"]) - Conversions.ToDecimal(objRow["KOSU_ZAI"]);
@@ -1402,14 +1391,14 @@ namespace H7623DK {
         public void gFrmプリント範囲_Lost(int e) {
             if (ModH7623DK_Main.gFrmプリント範囲 == null)
                 return;
-            Frmプリント範囲.mFrmプリント範囲 gFrmプリント範囲_Lost = ModH7623DK_Main.gFrmプリント範囲;
+            Frmプリント範囲.mFrmプリント範囲 frmPrint = ModH7623DK_Main.gFrmプリント範囲;
             switch (e) {
                 case 1:
                     break;
                 case 2:
                     break;
                 case 3:
-                    if (gFrmプリント範囲_Lost.mblnChk_Cancel == false) {
+                    if (frmPrint.mblnChk_Cancel == false) {
                     }
                     break;
                 case 4:
@@ -1464,8 +1453,8 @@ namespace H7623DK {
                     break;
             }
 
-            gFrmプリント範囲_Lost.mblnChk_Cancel = false;
-            gFrmプリント範囲_Lost = null;
+            frmPrint.mblnChk_Cancel = false;
+            frmPrint = null;
         }
 
         public void gFrmプリント範囲_Rbn1Chg(int e) {
@@ -1499,18 +1488,18 @@ namespace H7623DK {
         }
 
         public void gFrmプリント範囲_Rbn3Chg(int e) {
-            Frmプリント範囲.mFrmプリント範囲 gFrmプリント範囲_Rbn3Chg = ModH7623DK_Main.gFrmプリント範囲;
+            Frmプリント範囲.mFrmプリント範囲 frmPrint = ModH7623DK_Main.gFrmプリント範囲;
             switch (e) {
                 case 1:
                     break;
                 case 2:
-                    if (gFrmプリント範囲_Rbn3Chg.rbn3_2.Checked == false) {
-                        gFrmプリント範囲_Rbn3Chg.lblレジ.Visible = false;
-                        gFrmプリント範囲_Rbn3Chg.txtレジFrom.Visible = false;
+                    if (frmPrint.rbn3_2.Checked == false) {
+                        frmPrint.lblレジ.Visible = false;
+                        frmPrint.txtレジFrom.Visible = false;
                     }
                     else {
-                        gFrmプリント範囲_Rbn3Chg.lblレジ.Visible = true;
-                        gFrmプリント範囲_Rbn3Chg.txtレジFrom.Visible = true;
+                        frmPrint.lblレジ.Visible = true;
+                        frmPrint.txtレジFrom.Visible = true;
                     }
                     break;
                 case 3:
@@ -1526,7 +1515,7 @@ namespace H7623DK {
                 case 8:
                     break;
             }
-            gFrmプリント範囲_Rbn3Chg = null;
+            frmPrint = null;
         }
 
         public void gFrmプリント範囲_Chk1Chg(int e) {
@@ -2047,9 +2036,8 @@ namespace H7623DK {
             frmモニター.mudtTENPO_SET = new int[0];
             frmモニター.mintTENPO_Free_MAX = 0;
             frmモニター.mblnTenpoFree = true;
-            var loopTo = intMaxSiireData - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (ModH7623DK_Main.gFrmプリント範囲.gFrm店舗選択.mudtTENPO_SET[intMAX].blnTSEL) {
                     intBSEL += 1;
 
@@ -2076,9 +2064,8 @@ namespace H7623DK {
             frmモニター.mudtBUMON_SET = new int[0];
             frmモニター.mintBUMON_Free_MAX = 0;
             frmモニター.mblnBumonFree = true;
-            var loopTo = intMaxSiireData - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (ModH7623DK_Main.gFrmプリント範囲.gFrm部門選択.mudtBUMON_SET[intMAX].blnBSEL) {
                     intBSEL += 1;
 
@@ -2105,9 +2092,8 @@ namespace H7623DK {
             frmモニター.mudtSIIRE_SET = new int[0];
             frmモニター.mintSIIRE_Free_MAX = 0;
             frmモニター.mblnSiireFree = true;
-            var loopTo = intMaxSiireData - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (ModH7623DK_Main.gFrmプリント範囲.gFrm仕入選択.mudtSiire_SET[intMAX].blnSEL) {
                     intBSEL += 1;
 
@@ -2134,9 +2120,8 @@ namespace H7623DK {
             frmモニター.mudtMAKER_SET = new int[0];
             frmモニター.mintMAKER_Free_MAX = 0;
             frmモニター.mblnMakerFree = true;
-            var loopTo = intMaxSiireData - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (ModH7623DK_Main.gFrmプリント範囲.gFrmメーカー選択.mudtmaker_SET[intMAX].blnSEL) {
                     intBSEL += 1;
 
@@ -2163,9 +2148,8 @@ namespace H7623DK {
             frmモニター.mudtKISETU_SET = new int[0];
             frmモニター.mintKISETU_Free_MAX = 0;
             frmモニター.mblnKisetuFree = true;
-            var loopTo = intMaxSiireData - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (ModH7623DK_Main.gFrmプリント範囲.gFrm季節選択.mudtKISETU_SET[intMAX].blnSEL) {
                     intBSEL += 1;
 
@@ -2201,7 +2185,6 @@ namespace H7623DK {
             ModH7623DK_Main.gobjCommDB.mstrCSV_Write_Filter_Chk = ".CSV";
 
             ModH7623DK_Main.gobjCommDB.pfcCSV_Write_Main();
-            string strFileName = ModH7623DK_Main.gobjCommDB.mstrCSV_Write_File_Name;
             int intStatus = ModH7623DK_Main.gobjCommDB.mintCSV_Write_Status;
 
             switch (intStatus) {
@@ -2383,12 +2366,10 @@ namespace H7623DK {
             int intMAX;
 
             DataRow objRow;
-            object[] objKey = new object[2];
 
             string strCsvCol = "";
-            int loopTo = ModH7623DK_Main.gdtbMain.Rows.Count - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= ModH7623DK_Main.gdtbMain.Rows.Count - 1; intMAX++) {
                 objRow = ModH7623DK_Main.gdtbMain.Rows[intMAX];
 
                 strCsvCol = "";
@@ -2559,9 +2540,8 @@ namespace H7623DK {
                     Frm集計明細.mFrm集計明細 frm集計明細 = ModH7623DK_Main.gFrm集計明細;
 
                     intMAX = frm集計明細.gudtOutTable_1.Rows.Count;
-                    var loopTo = intMAX - 1;
 
-                    for (intI = 0; intI <= loopTo; intI++) {
+                    for (intI = 0; intI <= intMAX - 1; intI++) {
                         subData_Syori_Main(intType, frm集計明細.gudtOutTable_1.Rows[intI]);
                     }
 
@@ -2772,9 +2752,8 @@ namespace H7623DK {
             Frmプリント範囲.mFrmプリント範囲 frmPrint = ModH7623DK_Main.gFrmプリント範囲;
 
             intMaxSiireData = frmPrint.gFrm店舗選択.mintTenpo_Max;
-            var loopTo = intMaxSiireData - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (frmPrint.gFrm店舗選択.mudtTENPO_SET[intMAX].intCd == intTenpo) {
                     FncTenpo_Check = frmPrint.gFrm店舗選択.mudtTENPO_SET[intMAX].blnTSEL;
                 }
@@ -2918,7 +2897,7 @@ namespace H7623DK {
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 2;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
                 // This must run before the first fetch. It marks the department item as
                 // free-selection (flag 10), so the shared criteria builder sends the selected
                 // department codes instead of a From/To range.
@@ -2928,63 +2907,63 @@ namespace H7623DK {
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 3;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
                 Fncプリント実行処理 = Fnc売上取得(1);
             }
 
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 4;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
                 Fncプリント実行処理 = Fnc売上取得(2);
             }
 
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 5;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
                 Fncプリント実行処理 = Fnc売上取得(3);
             }
 
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 6;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
                 Fncプリント実行処理 = Fnc売上取得(4);
             }
 
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 7;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
                 Fncプリント実行処理 = Fnc売上取得(5);
             }
 
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 8;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
                 Fncプリント実行処理 = Fnc在庫取得(6);
             }
 
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 9;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
                 Fncプリント実行処理 = Fnc発注取得(7);
             }
 
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 10;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
                 Fncプリント実行処理 = Fnc発注取得(8);
             }
 
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 11;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
 
                 // The table is rebuilt from the sorted view because clearing gdtbMain would also
                 // clear the rows that the view is reading. After this, gdtbMain refers to a new
@@ -3003,7 +2982,7 @@ namespace H7623DK {
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 12;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
                 // The top-N cut is applied only for brand grouping. Department grouping keeps
                 // every row.
                 switch (ModH7623DK_Main.gintRbn3_Type) {
@@ -3016,14 +2995,14 @@ namespace H7623DK {
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 13;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
                 Fncプリント実行処理 = Fnc内部処理();
             }
 
             if (Fncプリント実行処理) {
                 frmPrint.CntFP.mcntFPintPbar[1] = 14;
                 frmPrint.CntFP.cntsubFP_Disp(6);
-                ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+                frmPrint.CntFP.Refresh();
 
                 // The display, print, PDF and CSV handlers read this count to decide whether any
                 // output is produced.
@@ -3053,7 +3032,7 @@ namespace H7623DK {
             frmPrint.CntFP.mcntFPstrMsg = "";
             frmPrint.CntFP.cntsubFP_Disp(5);
 
-            ((System.Windows.Forms.Control)frmPrint.CntFP).Refresh();
+            frmPrint.CntFP.Refresh();
 
             frmPrint = null;
 
@@ -3084,9 +3063,8 @@ namespace H7623DK {
             frmPrint.gFrm部門選択.mudtBUMON_SET = new Frm部門選択.mFrm部門選択.B_Data[intSiireMAX + 1];
 
             frmPrint.gFrm部門選択.mintBumon_Max = intSiireMAX;
-            var loopTo = intSiireMAX - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intSiireMAX - 1; intMAX++) {
                 objRow = frmPrint.gdtbBumon.Rows[intMAX];
 
 
@@ -3182,9 +3160,8 @@ namespace H7623DK {
             frm集計明細.mudtTENPO_SET = new int[0];
             frm集計明細.mintTENPO_Free_MAX = 0;
             frm集計明細.mblnTenpoFree = true;
-            var loopTo = intMaxSiireData - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (ModH7623DK_Main.gFrmプリント範囲.gFrm店舗選択.mudtTENPO_SET[intMAX].blnTSEL) {
                     intBSEL += 1;
 
@@ -3211,9 +3188,8 @@ namespace H7623DK {
             frm集計明細.mudtBUMON_SET = new int[0];
             frm集計明細.mintBUMON_Free_MAX = 0;
             frm集計明細.mblnBumonFree = true;
-            var loopTo = intMaxSiireData - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (ModH7623DK_Main.gFrmプリント範囲.gFrm部門選択.mudtBUMON_SET[intMAX].blnBSEL) {
                     intBSEL += 1;
 
@@ -3240,9 +3216,8 @@ namespace H7623DK {
             frm集計明細.mudtSIIRE_SET = new int[0];
             frm集計明細.mintSIIRE_Free_MAX = 0;
             frm集計明細.mblnSiireFree = true;
-            var loopTo = intMaxSiireData - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (ModH7623DK_Main.gFrmプリント範囲.gFrm仕入選択.mudtSiire_SET[intMAX].blnSEL) {
                     intBSEL += 1;
 
@@ -3269,9 +3244,8 @@ namespace H7623DK {
             frm集計明細.mudtMAKER_SET = new int[0];
             frm集計明細.mintMAKER_Free_MAX = 0;
             frm集計明細.mblnMakerFree = true;
-            var loopTo = intMaxSiireData - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (ModH7623DK_Main.gFrmプリント範囲.gFrmメーカー選択.mudtmaker_SET[intMAX].blnSEL) {
                     intBSEL += 1;
 
@@ -3298,9 +3272,8 @@ namespace H7623DK {
             frm集計明細.mudtKISETU_SET = new int[0];
             frm集計明細.mintKISETU_Free_MAX = 0;
             frm集計明細.mblnKisetuFree = true;
-            var loopTo = intMaxSiireData - 1;
 
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (ModH7623DK_Main.gFrmプリント範囲.gFrm季節選択.mudtKISETU_SET[intMAX].blnSEL) {
                     intBSEL += 1;
 
@@ -3327,8 +3300,7 @@ namespace H7623DK {
             frm集計明細.mudtTanto_SET = new long[0];
             frm集計明細.mintTanto_Free_MAX = 0;
             frm集計明細.mblnTantoFree = true;
-            var loopTo = intMaxSiireData - 1;
-            for (intMAX = 0; intMAX <= loopTo; intMAX++) {
+            for (intMAX = 0; intMAX <= intMaxSiireData - 1; intMAX++) {
                 if (ModH7623DK_Main.gFrmプリント範囲.gFrm担当選択.mudtTanto_SET[intMAX].blnSEL) {
                     intBSEL += 1;
 
@@ -3351,7 +3323,6 @@ namespace H7623DK {
             ModH7623DK_Main.gobjCommDB.mstrCSV_Write_Filter_Chk = ".PDF";
 
             ModH7623DK_Main.gobjCommDB.pfcCSV_Write_Main();
-            string strFileName = ModH7623DK_Main.gobjCommDB.mstrCSV_Write_File_Name;
             int intStatus = ModH7623DK_Main.gobjCommDB.mintCSV_Write_Status;
 
             switch (intStatus) {
