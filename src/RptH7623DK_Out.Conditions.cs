@@ -20,7 +20,7 @@ namespace H7623DK
             var dtrTitle = default(System.Data.DataRow);
             var lngCNT = 1;
 
-            // Walks item numbers 1 through 0x17 (23) in ascending order, so rows are appended in
+            // Walks item numbers 1 through 23 in ascending order, so rows are appended in
             // that order and a later caller reading rows by index sees year-month first when it is
             // present.
             do
@@ -29,7 +29,6 @@ namespace H7623DK
                 // index 2 is the year-month item and 13 to 15 are outsourcing, report and
                 // register, while every other number from 1 to 23 adds no row.
                 var mudt項目Data = ModH7623DK_Main.gFrmプリント範囲.gudt項目Data;
-                var intLoop = lngCNT;
 
                 switch (lngCNT)
                 {
@@ -44,44 +43,44 @@ namespace H7623DK
                             intJ += 1;
                             // 検索条件テーブルの値格納
                             dtrTitle = dtbTitle.NewRow();
-                            dtrTitle["POSY"] = mudt項目Data[intLoop].mintPosY;
+                            dtrTitle["POSY"] = mudt項目Data[lngCNT].mintPosY;
                             // The asterisk is removed entirely from the item name here, while the
                             // store, department, maker and season titles below replace it with a
                             // space.
-                            dtrTitle["NAME"] = Strings.Replace(mudt項目Data[intLoop].mstrName, "*", "", 1, -1, CompareMethod.Binary);
+                            dtrTitle["NAME"] = Strings.Replace(mudt項目Data[lngCNT].mstrName, "*", "", 1, -1, CompareMethod.Binary);
                             dtrTitle["FROM"] = ModH7623DK_Main.gFrmプリント範囲.txt年月From.Text;
                             dtrTitle["TO"] = ModH7623DK_Main.gFrmプリント範囲.txt年月To.Text;
-                            dtrTitle["TOFLAG"] = mudt項目Data[intLoop].mintToTxtFlag;
+                            dtrTitle["TOFLAG"] = mudt項目Data[lngCNT].mintToTxtFlag;
                             dtbTitle.Rows.Add(dtrTitle);
                         }
                         break;
 
                     case 13: // 集計委託先
-                        if (mudt項目Data[intLoop].mintFlag == 1)
+                        if (mudt項目Data[lngCNT].mintFlag == 1)
                         {
                             intJ += 1;
                             // 検索条件テーブルの値格納
                             dtrTitle = dtbTitle.NewRow();
-                            dtrTitle["POSY"] = mudt項目Data[intLoop].mintPosY;
-                            dtrTitle["NAME"] = Strings.Replace(mudt項目Data[intLoop].mstrName, "*", "", 1, -1, CompareMethod.Binary);
+                            dtrTitle["POSY"] = mudt項目Data[lngCNT].mintPosY;
+                            dtrTitle["NAME"] = Strings.Replace(mudt項目Data[lngCNT].mstrName, "*", "", 1, -1, CompareMethod.Binary);
                             dtrTitle["FROM"] = ModH7623DK_Main.gFrmプリント範囲.txt委託From.Text;
                             dtrTitle["TO"] = ModH7623DK_Main.gFrmプリント範囲.txt委託To.Text;
-                            dtrTitle["TOFLAG"] = mudt項目Data[intLoop].mintToTxtFlag;
+                            dtrTitle["TOFLAG"] = mudt項目Data[lngCNT].mintToTxtFlag;
                             dtbTitle.Rows.Add(dtrTitle);
                         }
                         break;
 
                     case 14: // レポート№
-                        if (mudt項目Data[intLoop].mintFlag == 1)
+                        if (mudt項目Data[lngCNT].mintFlag == 1)
                         {
                             intJ += 1;
                             // 検索条件テーブルの値格納
                             dtrTitle = dtbTitle.NewRow();
-                            dtrTitle["POSY"] = mudt項目Data[intLoop].mintPosY;
-                            dtrTitle["NAME"] = Strings.Replace(mudt項目Data[intLoop].mstrName, "*", "", 1, -1, CompareMethod.Binary);
+                            dtrTitle["POSY"] = mudt項目Data[lngCNT].mintPosY;
+                            dtrTitle["NAME"] = Strings.Replace(mudt項目Data[lngCNT].mstrName, "*", "", 1, -1, CompareMethod.Binary);
                             dtrTitle["FROM"] = ModH7623DK_Main.gFrmプリント範囲.txtレポートFrom.Text;
                             dtrTitle["TO"] = ModH7623DK_Main.gFrmプリント範囲.txtレポートTo.Text;
-                            dtrTitle["TOFLAG"] = mudt項目Data[intLoop].mintToTxtFlag;
+                            dtrTitle["TOFLAG"] = mudt項目Data[lngCNT].mintToTxtFlag;
                             dtbTitle.Rows.Add(dtrTitle);
                         }
                         break;
@@ -94,20 +93,18 @@ namespace H7623DK
                             intJ += 1;
                             // 検索条件テーブルの値格納
                             dtrTitle = dtbTitle.NewRow();
-                            dtrTitle["POSY"] = mudt項目Data[intLoop].mintPosY;
-                            dtrTitle["NAME"] = Strings.Replace(mudt項目Data[intLoop].mstrName, "*", "", 1, -1, CompareMethod.Binary);
+                            dtrTitle["POSY"] = mudt項目Data[lngCNT].mintPosY;
+                            dtrTitle["NAME"] = Strings.Replace(mudt項目Data[lngCNT].mstrName, "*", "", 1, -1, CompareMethod.Binary);
                             dtrTitle["FROM"] = ModH7623DK_Main.gFrmプリント範囲.txtレジFrom.Text;
                             dtrTitle["TO"] = ModH7623DK_Main.gFrmプリント範囲.txtレジTo.Text;
-                            dtrTitle["TOFLAG"] = mudt項目Data[intLoop].mintToTxtFlag;
+                            dtrTitle["TOFLAG"] = mudt項目Data[lngCNT].mintToTxtFlag;
                             dtbTitle.Rows.Add(dtrTitle);
                         }
                         break;
                 }
-                // checked makes an overflow throw rather than wrap, though with the bound of 0x17
-                // the counter stops at 24.
-                lngCNT = checked(lngCNT + 1);
+                lngCNT = lngCNT + 1;
             }
-            while (lngCNT <= 0x17);
+            while (lngCNT <= 23);
         }
 
         /// <summary>
@@ -115,13 +112,11 @@ namespace H7623DK
          /// </summary>
         private void Sub検索条件設定(System.Data.DataTable dtbTitle, int intmax)
         {
-            var svarMax = intmax;
             {
-                var forEndVar = svarMax;
                 // Runs from 0 to intmax inclusive, so intmax must be the last row index (row count
                 // minus one), not the count; a value at or past the row count throws on
                 // Rows[lngCNT].
-                for (var lngCNT = 0; lngCNT <= forEndVar; lngCNT++)
+                for (var lngCNT = 0; lngCNT <= intmax; lngCNT++)
                 {
                     var dtrTitle = dtbTitle.Rows[lngCNT];
                     // Only four slots exist on the header; rows at index 4 or later are read but
@@ -181,8 +176,7 @@ namespace H7623DK
 
                 Max = withBlock.gFrm店舗選択.mintTenpo_Max;
 
-                var forEndVar = checked(Max - 1);
-                for (cnt = 0; cnt <= forEndVar; cnt++)
+                for (cnt = 0; cnt <= Max - 1; cnt++)
                 {
                     if (withBlock.gFrm店舗選択.mudtTENPO_SET[cnt].blnTSEL == true)
                     {
@@ -227,8 +221,7 @@ namespace H7623DK
 
                 // Max is taken as the number of entries in mudtBUMON_SET; a value larger than the
                 // array throws inside the loop.
-                var forEndVar = checked(Max - 1);
-                for (cnt = 0; cnt <= forEndVar; cnt++)
+                for (cnt = 0; cnt <= Max - 1; cnt++)
                 {
                     if (withBlock.gFrm部門選択.mudtBUMON_SET[cnt].blnBSEL == true)
                     {
@@ -268,8 +261,7 @@ namespace H7623DK
 
                 Max = withBlock.gFrmメーカー選択.mintmaker_Max;
 
-                var forEndVar = checked(Max - 1);
-                for (cnt = 0; cnt <= forEndVar; cnt++)
+                for (cnt = 0; cnt <= Max - 1; cnt++)
                 {
                     if (withBlock.gFrmメーカー選択.mudtmaker_SET[cnt].blnSEL == true)
                     {
@@ -310,8 +302,7 @@ namespace H7623DK
 
                 Max = withBlock.gFrm季節選択.mintKisetu_Max;
 
-                var forEndVar = checked(Max - 1);
-                for (cnt = 0; cnt <= forEndVar; cnt++)
+                for (cnt = 0; cnt <= Max - 1; cnt++)
                 {
                     if (withBlock.gFrm季節選択.mudtKISETU_SET[cnt].blnSEL == true)
                     {

@@ -14,8 +14,8 @@ namespace H7623DK
 
 
         /// <summary>
-        /// These are private wrappers over the report's layout controls, split into value boxes,
-        /// caption boxes and ruling lines. Each setter carries MethodImplOptions.Synchronized, so
+        /// These are private wrappers over the report's layout controls, split into amount boxes,
+        /// quantity-sum boxes and ruling lines. Each setter carries MethodImplOptions.Synchronized, so
         /// on an instance member it takes a lock on the report object itself for the duration of
         /// the assignment. Any other code that locks on this report instance will therefore wait
         /// on, and be waited on by, these setters. The getters carry no attribute and take no lock.
@@ -23,7 +23,7 @@ namespace H7623DK
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtTUkei_H1D { get { return _txtTUkei_H1D; } [MethodImpl(MethodImplOptions.Synchronized)] set { _txtTUkei_H1D = value; } }
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtTUkei_H1 { get { return _txtTUkei_H1; } [MethodImpl(MethodImplOptions.Synchronized)] set { _txtTUkei_H1 = value; } }
         /// <summary>
-        /// This caption box belongs to the txtTUkei_H1 pair above it. Its name is a plain number,
+        /// This quantity-sum box belongs to the txtTUkei_H1 pair above it. Its name is a plain number,
         /// so its role comes only from where it is declared.
         /// </summary>
         private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox35 { get { return _TextBox35; } [MethodImpl(MethodImplOptions.Synchronized)] set { _TextBox35 = value; } }
@@ -33,8 +33,8 @@ namespace H7623DK
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtTUkei_TBD { get { return _txtTUkei_TBD; } [MethodImpl(MethodImplOptions.Synchronized)] set { _txtTUkei_TBD = value; } }
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtTUkei_TB { get { return _txtTUkei_TB; } [MethodImpl(MethodImplOptions.Synchronized)] set { _txtTUkei_TB = value; } }
         /// <summary>
-        /// From here the txtUkei_ group begins. It runs Z0, Z1, Z2, ZA, ZB, ZAI, H0, H1, TA and TB,
-        /// each as a D/plain pair followed by one caption box.
+        /// TextBox1 closes the txtTUkei_ group (the TB quantity sum). Then the txtUkei_ group runs Z0,
+        /// Z1, Z2, ZA, ZB, ZAI, H0, H1, TA and TB, each as a D/plain pair followed by one quantity-sum box.
         /// </summary>
         private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox1 { get { return _TextBox1; } [MethodImpl(MethodImplOptions.Synchronized)] set { _TextBox1 = value; } }
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtUkei_Z0D { get { return _txtUkei_Z0D; } [MethodImpl(MethodImplOptions.Synchronized)] set { _txtUkei_Z0D = value; } }
@@ -54,7 +54,7 @@ namespace H7623DK
         private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox16 { get { return _TextBox16; } [MethodImpl(MethodImplOptions.Synchronized)] set { _TextBox16 = value; } }
         /// <summary>
         /// ZAI is a separate suffix from ZA, not a continuation of it. It needs its own pair of
-        /// boxes and its own caption.
+        /// boxes and its own quantity-sum box.
         /// </summary>
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtUkei_ZAID { get { return _txtUkei_ZAID; } [MethodImpl(MethodImplOptions.Synchronized)] set { _txtUkei_ZAID = value; } }
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtUkei_ZAI { get { return _txtUkei_ZAI; } [MethodImpl(MethodImplOptions.Synchronized)] set { _txtUkei_ZAI = value; } }
@@ -71,8 +71,8 @@ namespace H7623DK
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtUkei_TBD { get { return _txtUkei_TBD; } [MethodImpl(MethodImplOptions.Synchronized)] set { _txtUkei_TBD = value; } }
         private GrapeCity.ActiveReports.SectionReportModel.TextBox txtUkei_TB { get { return _txtUkei_TB; } [MethodImpl(MethodImplOptions.Synchronized)] set { _txtUkei_TB = value; } }
         /// <summary>
-        /// TextBox5 and TextBox3 are declared back to back with no value pair between them, unlike
-        /// the captions above. They do not follow the pair-then-caption pattern.
+        /// TextBox5 is the quantity sum of the TB pair above it. TextBox3 is the caption of the store
+        /// footer (合計).
         /// </summary>
         private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox5 { get { return _TextBox5; } [MethodImpl(MethodImplOptions.Synchronized)] set { _TextBox5 = value; } }
         private GrapeCity.ActiveReports.SectionReportModel.TextBox TextBox3 { get { return _TextBox3; } [MethodImpl(MethodImplOptions.Synchronized)] set { _TextBox3 = value; } }
@@ -150,7 +150,7 @@ namespace H7623DK
         private GrapeCity.ActiveReports.SectionReportModel.Line Line83 { get { return _Line83; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Line83 = value; } }
         private GrapeCity.ActiveReports.SectionReportModel.Line Line84 { get { return _Line84; } [MethodImpl(MethodImplOptions.Synchronized)] set { _Line84 = value; } }
         /// <summary>
-        /// The last lines, 8, 11, 17 and 21, fill numbers skipped in the runs above. Each Line
+        /// Lines 8, 11, 17 and 21 fill numbers skipped in the runs above. Each Line
         /// number is declared once in this region, so a new line needs a number not already used
         /// here.
         /// </summary>

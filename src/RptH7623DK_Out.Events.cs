@@ -12,7 +12,7 @@ using System.Windows.Forms;
 namespace H7623DK
 {
 	/// <summary>
-	/// H7623DK_取消欠品予測状況の帳票出力
+	/// H7623DK_現物仕入予定の帳票出力
 	/// </summary>
 	public partial class RptH7623DK_Out
 	{
