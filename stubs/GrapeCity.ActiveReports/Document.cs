@@ -34,7 +34,7 @@ namespace GrapeCity.ActiveReports.Document.Section
 {
     public enum PageOrientation { Portrait, Landscape }
 
-    internal class Item { public float Y, L, W; public int A; public string T, Total; }
+    internal class Item { public float Top, Left, Width; public int Align; public string Text, Total; }
 
     public class PagesCollection : List<Page> { }
 
@@ -49,20 +49,20 @@ namespace GrapeCity.ActiveReports.Document.Section
 
         internal void Build(int pageCount)
         {
-            foreach (var g in mItems.OrderBy(t => t.Y).ThenBy(t => t.L).GroupBy(t => Math.Round(t.Y, 3)))
+            foreach (var g in mItems.OrderBy(t => t.Top).ThenBy(t => t.Left).GroupBy(t => Math.Round(t.Top, 3)))
             {
                 var sb = new StringBuilder();
                 int w = 0;
                 foreach (var t in g)
                 {
-                    var s = t.Total != null ? ((decimal)pageCount).ToString(t.Total) : t.T;
-                    int n = s.Sum(c => c < 0x100 || (c >= 0xFF61 && c <= 0xFF9F) ? 1 : 2), a = Col(t.L), b = Col(t.L + t.W);
-                    int start = Math.Max(t.A == 2 ? b - n : t.A == 1 ? a + (b - a - n) / 2 : a, w == 0 ? 0 : w + 1);
+                    var s = t.Total != null ? ((decimal)pageCount).ToString(t.Total) : t.Text;
+                    int n = s.Sum(c => c < 0x100 || (c >= 0xFF61 && c <= 0xFF9F) ? 1 : 2), a = Col(t.Left), b = Col(t.Left + t.Width);
+                    int start = Math.Max(t.Align == 2 ? b - n : t.Align == 1 ? a + (b - a - n) / 2 : a, w == 0 ? 0 : w + 1);
                     sb.Append(' ', start - w).Append(s);
                     w = start + n;
                 }
                 Lines.Add(sb.ToString());
-                Tops.Add(g.First().Y);
+                Tops.Add(g.First().Top);
             }
         }
 

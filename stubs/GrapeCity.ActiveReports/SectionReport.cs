@@ -153,7 +153,7 @@ namespace GrapeCity.ActiveReports
             {
                 var t = c as TextBox;
                 bool total = t != null && t.SummaryType == SummaryType.PageCount && t.SummaryRunning == SummaryRunning.None;
-                mPage.mItems.Add(new Item { Y = mY + c.Top, L = c.Left, W = c.Width, A = (int)c.Alignment, T = c.Text, Total = total ? t.OutputFormat ?? "" : null });
+                mPage.mItems.Add(new Item { Top = mY + c.Top, Left = c.Left, Width = c.Width, Align = (int)c.Alignment, Text = c.Text, Total = total ? t.OutputFormat ?? "" : null });
             }
             mY += s.Height;
             if (s.mBookmark != null)

@@ -11,7 +11,7 @@ using GrapeCity.ActiveReports.Document;
 using H7623DK;
 using Xunit;
 
-/// <summary>Jobs 2–4 (F5 表示, F6 即印字, F7 ＰＤＦ): the report, its pages and its three outputs.</summary>
+/// <summary>F5 表示, F6 即印字 and F7 ＰＤＦ: the report, its pages and its three outputs.</summary>
 public class ReportTests {
     public ReportTests() {
         Harness.ResetData();

@@ -8,7 +8,7 @@ using H7623DK;
 using Microsoft.VisualBasic;
 using Xunit;
 
-/// <summary>The print-range screen (issue 3): layout, initial events, input checks, F-keys and the selection dialogs.</summary>
+/// <summary>The print-range screen: layout, initial events, input checks, F-keys and the selection dialogs.</summary>
 public class ScreenTests {
     public ScreenTests() {
         Harness.ResetData();

@@ -6,7 +6,7 @@ using H7623DK;
 using Npgsql;
 using Xunit;
 
-/// <summary>Job 1 (start) and job 9 (F1 終了): the program's own Load, Shown and FormClosed.</summary>
+/// <summary>Start and F1 終了: the program's own Load, Shown and FormClosed.</summary>
 public class StartTests {
     public StartTests() { Harness.ResetData(); }
 
